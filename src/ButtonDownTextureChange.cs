@@ -14,5 +14,7 @@ public class ButtonDownTextureChange : MonoBehaviour {
         this.guiTexture = this.GetComponent<GUITexture>();
     }
     void Update() {
+        this.down = Input.GetMouseButton(0);
+        this.guiTexture.texture = this.down ? this.activeTexture : this.idleTexture;
     }
 }
