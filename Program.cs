@@ -1,19 +1,17 @@
-using System.Reflection;
 using UnityEngine;
 
 var crate = new CratesCollision { components = [new Renderer()] };
 var screen = new GUITexture();
 var button = new ButtonDownTextureChange { components = [screen], idleTexture = new("idle"), activeTexture = new("active") };
-void Call(object script, string message) => script.GetType().GetMethod(message, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(script, null);
-Call(button, "OnEnable");
-Call(crate, "Start");
+button.Call("OnEnable");
+crate.Call("Start");
 CratesCollision.show = true;
 foreach (var time in new[] { 0.25f, 2.5f, 3f })
 {
     Time.time = time;
     Input.held = time < 1;
-    Call(crate, "Update");
-    Call(button, "Update");
+    crate.Call("Update");
+    button.Call("Update");
     MonoBehaviour.coroutines.RemoveAll(coroutine => !((coroutine.Current as WaitForSeconds)?.end > time) && !coroutine.MoveNext());
     Console.WriteLine($"{time} {crate.rend.material.color.rgb} {screen.texture.name}");
 }

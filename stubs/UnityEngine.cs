@@ -1,6 +1,7 @@
 // A stand-in for the Unity engine.
 using System.Collections;
 using System.Numerics;
+using System.Reflection;
 
 namespace UnityEngine;
 
@@ -9,7 +10,8 @@ public class MonoBehaviour
     public static List<IEnumerator> coroutines = [];
     public object[] components;
     public T GetComponent<T>() => components.OfType<T>().First();
-    public void StartCoroutine(string methodName) => coroutines.Add((IEnumerator)GetType().GetMethod(methodName).Invoke(this, null));
+    public object Call(string message) => GetType().GetRuntimeMethods().First(method => method.Name == message).Invoke(this, null);
+    public void StartCoroutine(string methodName) => coroutines.Add((IEnumerator)Call(methodName));
 }
 
 public class WaitForSeconds(float seconds) { public float end = Time.time + seconds; }
@@ -36,4 +38,4 @@ public class GUITexture { public Texture texture; }
 
 public record Texture(string name);
 
-public class RequireComponent : Attribute { public RequireComponent(Type type) { } }
+public class RequireComponent(Type type) : Attribute { public Type type = type; }
