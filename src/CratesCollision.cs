@@ -12,6 +12,7 @@ public class CratesCollision : MonoBehaviour {
     public Color colorStart = Color.red;
     public Color colorEnd = Color.green;
     public float duration = 1.0f;
+    bool flashing;
 
     void Start()
     {
@@ -22,7 +23,7 @@ public class CratesCollision : MonoBehaviour {
     {
         if (show == true)
         {
-            StartCoroutine("showblack");
+            if (!flashing) { flashing = true; StartCoroutine("showblack"); }
             Debug.Log("work");
             // t bounces between 0 and 1; with duration 1, time 1.5 gives 0.5.
             float t = Mathf.PingPong(Time.time, duration) / duration;
@@ -34,7 +35,7 @@ public class CratesCollision : MonoBehaviour {
     public IEnumerator showblack()
     {
         yield return new WaitForSeconds(2f);
-        show = false;
+        show = flashing = false;
         rend.material.color = colorEnd;
 
     }
